@@ -11,7 +11,7 @@ namespace Talnetec.Core
         /// <summary>
         /// Pi as a float.
         /// </summary>
-        protected const float pi = (float)Math.PI;
+        protected const float pi = MathF.PI;
 
         /// <summary>
         /// The time input.
